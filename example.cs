@@ -1,4 +1,4 @@
-#:project 002_WelvidorRevitAPIUnitForgeSupport
+#:project Welvidor.RevitAPI.Unit.ForgeSupport
 using Autodesk.Revit.DB;
 using Welvidor.RevitAPI.Unit.ForgeSupport;
 
